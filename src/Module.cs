@@ -4,18 +4,18 @@ class Module
     {
         int val_a;
         int val_b;
-        int res_left;
-        int res_right;
+        int sum;
+        int difference;
         var op_handler = new Operation();
         Operation op_exemplar = op_handler;
         // Both numbers are read before either result is computed, so a and b are fixed for both
         // calls.
         val_a = Operation.GetNumber("a=");
         val_b = Operation.GetNumber("b=");
-        res_left = Operation.Left(val_a, val_b);
-        res_right = Operation.Right(val_a, val_b);
+        sum = Operation.Sum(val_a, val_b);
+        difference = Operation.Difference(val_a, val_b);
         // Printing follows both calculations.
-        Operation.PrintLeft(val_a, val_b, res_left);
-        Operation.PrintRight(val_a, val_b, res_right);
+        Operation.SumPrint(val_a, val_b, sum);
+        Operation.DifferencePrint(val_a, val_b, difference);
     }
 }

@@ -15,23 +15,23 @@ public class Operation {
     }
 
     // Retrieve sum.
-    internal static int Left(int x, int y) {
+    internal static int Sum(int x, int y) {
         return x + y;
     }
 
     // print the sum.
-    internal static void PrintLeft(int x, int y, int z) {
+    internal static void SumPrint(int x, int y, int z) {
         // Prints the values as given; z is not checked against x + y.
         Console.WriteLine("{0}+{1}={2}", x, y, z);
     }
 
     // Retrieve difference.
-    internal static int Right(int x, int y) {
+    internal static int Difference(int x, int y) {
         return x - y;
     }
 
     // print the difference.
-    internal static void PrintRight(int x, int y, int z) {
+    internal static void DifferencePrint(int x, int y, int z) {
         Console.WriteLine("{0}-{1}={2}", x, y, z);
     }
 }
