@@ -6,8 +6,6 @@ class Module
         int b;
         int sum;
         int difference;
-        var op_handler = new Operation();
-        Operation op_exemplar = op_handler;
         // Both numbers are read before either result is computed, so a and b are fixed for both
         // calls.
         a = Operation.GetNumber("a=");
